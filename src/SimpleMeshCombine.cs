@@ -4,6 +4,8 @@ using System;
 [Serializable]
 public partial class SimpleMeshCombine : MonoBehaviour 
 {
+	public string meshName;
+
 	/// <summary>
 	/// Serialized values set in the editor replace this default after construction.
 	/// </summary>

@@ -4,6 +4,10 @@ using System;
 [Serializable]
 public partial class spawnPrefab : MonoBehaviour
 {
+    public float PrefX, PrefY, PrefZ;
+    public int number, CounterPrefab;
+    public GameObject tubePref1, tubePref2, tubePref3, tubePref4, tubePref5, tubePref6,
+        tubePref7, tubePref8, tubePref9, tubePref10, tubePref11;
 
     public virtual void Start()
     {
