@@ -24,8 +24,8 @@ public class ScriptTests
     static void AssertAtStep(GameObject piece, int step)
     {
         Assert.Equal(38.60001f, piece.position.x);
-        Assert.Equal(-436.285 - 69.4175 * step, piece.position.y, 0.01);
-        Assert.Equal(767.8488 + 259.0408 * step, piece.position.z, 0.01);
+        Assert.Equal(-436.285 - 69.4175 * step, piece.position.y, 0.003);
+        Assert.Equal(767.8488 + 259.0408 * step, piece.position.z, 0.003);
     }
 
     static void Frames(spawnPrefab spawner, int frames)
